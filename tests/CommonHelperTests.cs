@@ -1,4 +1,3 @@
-using System;
 using System.Runtime.InteropServices;
 using MIRIVO.Cross.CommonHelper.Wallpaper;
 using Xunit;
